@@ -1,4 +1,4 @@
-// Does Unity's part: the scene, Awake, then Update for each touch read as "phase x y".
+// Does Unity's part: the scene, Awake, then Update for each line of "phase x y" touches.
 using UnityEngine;
 
 var control = new MonoBehaviour();
@@ -8,9 +8,9 @@ new GameObject("Box") { tag = "MOVE", x = 1, y = 1 };
 new GameObject("Wall") { x = 2, y = 1 };
 new GameObject("Far box") { tag = "MOVE", x = 3, y = 1, distance = 600 };
 script.Awake();
-while (Console.ReadLine()?.Split(' ') is [var phase, var x, var y])
+while (Console.ReadLine()?.Split(' ') is [_, _, _, ..] words)
 {
-    Input.touches = [new() { phase = Enum.Parse<TouchPhase>(phase), position = new() { x = float.Parse(x), y = float.Parse(y) } }];
+    Input.touches = [.. words.Chunk(3).Select(t => new Touch { phase = Enum.Parse<TouchPhase>(t[0]), position = new() { x = float.Parse(t[1]), y = float.Parse(t[2]) } })];
     script.Update();
     Console.WriteLine(control.enabled ? "on" : "off");
 }

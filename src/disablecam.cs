@@ -36,9 +36,8 @@ public class disablecam : MonoBehaviour{
 						}
 					}
 				} else {
-					// Any touch that ends switches camera control back on, even a touch that never
-					// switched it off.
-					if (touchTuple.phase == TouchPhase.Ended) {
+					// Camera control comes back on once every touch has ended.
+					if (Array.TrueForAll(touches, t => t.phase == TouchPhase.Ended)) {
 						(GameObject.Find("MainCamera").GetComponent("TOUCH TO MOVE_CONSTRAINED") as MonoBehaviour).enabled = true;
 					}
 				}

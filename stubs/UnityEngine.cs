@@ -25,7 +25,7 @@ public class GameObject
 
 public static class Physics
 {
-    // The camera looks along z: a ray hits the object at its x and y, unless it lies farther than maxDistance.
+    // A ray hits the object at its x and y, unless it lies farther than maxDistance.
     public static bool Raycast(Vector2 ray, out RaycastHit hit, float maxDistance)
     {
         hit = new() { transform = GameObject.scene.Find(o => o.x == ray.x && o.y == ray.y && o.distance <= maxDistance)?.transform };
