@@ -16,15 +16,15 @@ public class disablecam : MonoBehaviour{
     }
     public virtual void Update() {
         Touch[] touches;
-        Touch touchTuple;
+        Touch touch;
         touches = Input.touches;
 		{
 			var tempArray = touches;
 			int i = 0; int k = tempArray.Length;
 			while (i < k) {
-				touchTuple = tempArray[i];
-				if (touchTuple.phase == TouchPhase.Began) {
-					var ray = Camera.main.ScreenPointToRay(touchTuple.position);
+				touch = tempArray[i];
+				if (touch.phase == TouchPhase.Began) {
+					var ray = Camera.main.ScreenPointToRay(touch.position);
 					// Objects farther than 500 units along the ray are never hit, so touching them
 					// leaves camera control on.
 					if (Physics.Raycast(ray, out hit, 500)) {
