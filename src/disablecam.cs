@@ -28,8 +28,7 @@ public class disablecam : MonoBehaviour{
 					// Objects farther than 500 units along the ray are never hit, so touching them
 					// leaves camera control on.
 					if (Physics.Raycast(ray, out hit, 500)) {
-						var touchObject = (hit.transform.gameObject);
-						var touchedTransform = touchObject.transform;
+						var touchObject = hit.transform.gameObject;
 						// Only objects tagged "MOVE" switch camera control off.
 						if (touchObject.tag == "MOVE") {
 							(GameObject.Find("MainCamera").GetComponent("TOUCH TO MOVE_CONSTRAINED") as MonoBehaviour).enabled = false;
